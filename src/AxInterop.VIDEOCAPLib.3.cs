@@ -236,7 +236,7 @@ namespace AxVIDEOCAPLib
             add {
                 // The field is read once, a new combined delegate is built, and CompareExchange
                 // installs it only if the field still holds what was read.
-                System.EventHandler eventHandler = this.a;
+                System.EventHandler eventHandler = this.simpleEventHandler1;
                 System.EventHandler eventHandler2;
                 do
                 {
@@ -247,14 +247,14 @@ namespace AxVIDEOCAPLib
                     // CompareExchange returns the value that was actually in the field. When
                     // another thread changed it first, that value differs from eventHandler2 and
                     // the loop goes round again.
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.a, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler1, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
                 // Removal follows the same retry loop, so a concurrent add is not overwritten by a
                 // stale removal.
-                System.EventHandler eventHandler = this.a;
+                System.EventHandler eventHandler = this.simpleEventHandler1;
                 System.EventHandler eventHandler2;
                 do
                 {
@@ -263,37 +263,37 @@ namespace AxVIDEOCAPLib
                     // twice must be removed twice, and removing one that was never added leaves
                     // the list as it was.
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.a, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler1, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
         }
 
-        public event VIDEOCAPLib._DVideoCapEvents_MouseMoveEventHandler MouseMoveEvent
+        public event _DVideoCapEvents_MouseMoveEventHandler MouseMoveEvent
         {
             add {
                 // This is the same compare-and-swap loop as ClickEvent, here over the mouse-move
                 // handler type.
-                VIDEOCAPLib._DVideoCapEvents_MouseMoveEventHandler eventHandler = this.b;
-                VIDEOCAPLib._DVideoCapEvents_MouseMoveEventHandler eventHandler2;
+                _DVideoCapEvents_MouseMoveEventHandler eventHandler = this.mouseMoveHandler;
+                _DVideoCapEvents_MouseMoveEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_MouseMoveEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_MouseMoveEventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_MouseMoveEventHandler>(ref this.b, value2, eventHandler2);
+                    _DVideoCapEvents_MouseMoveEventHandler value2 = (_DVideoCapEvents_MouseMoveEventHandler)System.Delegate.Combine(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_MouseMoveEventHandler>(ref this.mouseMoveHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                VIDEOCAPLib._DVideoCapEvents_MouseMoveEventHandler eventHandler = this.b;
-                VIDEOCAPLib._DVideoCapEvents_MouseMoveEventHandler eventHandler2;
+                _DVideoCapEvents_MouseMoveEventHandler eventHandler = this.mouseMoveHandler;
+                _DVideoCapEvents_MouseMoveEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     // Removing the last handler leaves the field null. Code that raises the event
                     // must allow for that.
-                    VIDEOCAPLib._DVideoCapEvents_MouseMoveEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_MouseMoveEventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_MouseMoveEventHandler>(ref this.b, value2, eventHandler2);
+                    _DVideoCapEvents_MouseMoveEventHandler value2 = (_DVideoCapEvents_MouseMoveEventHandler)System.Delegate.Remove(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_MouseMoveEventHandler>(ref this.mouseMoveHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
@@ -304,162 +304,162 @@ namespace AxVIDEOCAPLib
             add {
                 // The same lock-free subscription is used for double clicks. Adding a null handler
                 // leaves the list unchanged, because Combine with null returns the other operand.
-                System.EventHandler eventHandler = this.c;
+                System.EventHandler eventHandler = this.simpleEventHandler2;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.c, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler2, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                System.EventHandler eventHandler = this.c;
+                System.EventHandler eventHandler = this.simpleEventHandler2;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.c, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler2, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
         }
 
-        public event VIDEOCAPLib._DVideoCapEvents_SampleBufferEventHandler SampleBuffer
+        public event _DVideoCapEvents_SampleBufferEventHandler SampleBuffer
         {
             add {
                 // The frame-sample event uses the same retry loop, so subscribing while frames
                 // arrive does not drop handlers that other threads add.
-                VIDEOCAPLib._DVideoCapEvents_SampleBufferEventHandler eventHandler = this.d;
-                VIDEOCAPLib._DVideoCapEvents_SampleBufferEventHandler eventHandler2;
+                _DVideoCapEvents_SampleBufferEventHandler eventHandler = this.sampleBufferHandler;
+                _DVideoCapEvents_SampleBufferEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_SampleBufferEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_SampleBufferEventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_SampleBufferEventHandler>(ref this.d, value2, eventHandler2);
+                    _DVideoCapEvents_SampleBufferEventHandler value2 = (_DVideoCapEvents_SampleBufferEventHandler)System.Delegate.Combine(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_SampleBufferEventHandler>(ref this.sampleBufferHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                VIDEOCAPLib._DVideoCapEvents_SampleBufferEventHandler eventHandler = this.d;
-                VIDEOCAPLib._DVideoCapEvents_SampleBufferEventHandler eventHandler2;
+                _DVideoCapEvents_SampleBufferEventHandler eventHandler = this.sampleBufferHandler;
+                _DVideoCapEvents_SampleBufferEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_SampleBufferEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_SampleBufferEventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_SampleBufferEventHandler>(ref this.d, value2, eventHandler2);
+                    _DVideoCapEvents_SampleBufferEventHandler value2 = (_DVideoCapEvents_SampleBufferEventHandler)System.Delegate.Remove(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_SampleBufferEventHandler>(ref this.sampleBufferHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
         }
 
-        public event VIDEOCAPLib._DVideoCapEvents_MouseDownEventHandler MouseDownEvent
+        public event _DVideoCapEvents_MouseDownEventHandler MouseDownEvent
         {
             add {
                 // This is the same pattern for mouse-down. Each event keeps its own field, so a
                 // swap on one never retries because of another.
-                VIDEOCAPLib._DVideoCapEvents_MouseDownEventHandler eventHandler = this.f;
-                VIDEOCAPLib._DVideoCapEvents_MouseDownEventHandler eventHandler2;
+                _DVideoCapEvents_MouseDownEventHandler eventHandler = this.mouseDownHandler;
+                _DVideoCapEvents_MouseDownEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_MouseDownEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_MouseDownEventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_MouseDownEventHandler>(ref this.f, value2, eventHandler2);
+                    _DVideoCapEvents_MouseDownEventHandler value2 = (_DVideoCapEvents_MouseDownEventHandler)System.Delegate.Combine(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_MouseDownEventHandler>(ref this.mouseDownHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                VIDEOCAPLib._DVideoCapEvents_MouseDownEventHandler eventHandler = this.f;
-                VIDEOCAPLib._DVideoCapEvents_MouseDownEventHandler eventHandler2;
+                _DVideoCapEvents_MouseDownEventHandler eventHandler = this.mouseDownHandler;
+                _DVideoCapEvents_MouseDownEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_MouseDownEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_MouseDownEventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_MouseDownEventHandler>(ref this.f, value2, eventHandler2);
+                    _DVideoCapEvents_MouseDownEventHandler value2 = (_DVideoCapEvents_MouseDownEventHandler)System.Delegate.Remove(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_MouseDownEventHandler>(ref this.mouseDownHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
         }
 
-        public event VIDEOCAPLib._DVideoCapEvents_MouseUpEventHandler MouseUpEvent
+        public event _DVideoCapEvents_MouseUpEventHandler MouseUpEvent
         {
             add {
                 // The mouse-up subscription also retries until its field is unchanged between the
                 // read and the swap.
-                VIDEOCAPLib._DVideoCapEvents_MouseUpEventHandler eventHandler = this.g;
-                VIDEOCAPLib._DVideoCapEvents_MouseUpEventHandler eventHandler2;
+                _DVideoCapEvents_MouseUpEventHandler eventHandler = this.mouseUpHandler;
+                _DVideoCapEvents_MouseUpEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_MouseUpEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_MouseUpEventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_MouseUpEventHandler>(ref this.g, value2, eventHandler2);
+                    _DVideoCapEvents_MouseUpEventHandler value2 = (_DVideoCapEvents_MouseUpEventHandler)System.Delegate.Combine(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_MouseUpEventHandler>(ref this.mouseUpHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                VIDEOCAPLib._DVideoCapEvents_MouseUpEventHandler eventHandler = this.g;
-                VIDEOCAPLib._DVideoCapEvents_MouseUpEventHandler eventHandler2;
+                _DVideoCapEvents_MouseUpEventHandler eventHandler = this.mouseUpHandler;
+                _DVideoCapEvents_MouseUpEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_MouseUpEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_MouseUpEventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_MouseUpEventHandler>(ref this.g, value2, eventHandler2);
+                    _DVideoCapEvents_MouseUpEventHandler value2 = (_DVideoCapEvents_MouseUpEventHandler)System.Delegate.Remove(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_MouseUpEventHandler>(ref this.mouseUpHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
         }
 
-        public event VIDEOCAPLib._DVideoCapEvents_FullScreenKeyDownEventHandler FullScreenKeyDown
+        public event _DVideoCapEvents_FullScreenKeyDownEventHandler FullScreenKeyDown
         {
             add {
                 // The full-screen key-down handlers are combined atomically in the same way.
-                VIDEOCAPLib._DVideoCapEvents_FullScreenKeyDownEventHandler eventHandler = this.h;
-                VIDEOCAPLib._DVideoCapEvents_FullScreenKeyDownEventHandler eventHandler2;
+                _DVideoCapEvents_FullScreenKeyDownEventHandler eventHandler = this.fullScreenKeyDownHandler;
+                _DVideoCapEvents_FullScreenKeyDownEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_FullScreenKeyDownEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_FullScreenKeyDownEventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_FullScreenKeyDownEventHandler>(ref this.h, value2, eventHandler2);
+                    _DVideoCapEvents_FullScreenKeyDownEventHandler value2 = (_DVideoCapEvents_FullScreenKeyDownEventHandler)System.Delegate.Combine(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_FullScreenKeyDownEventHandler>(ref this.fullScreenKeyDownHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                VIDEOCAPLib._DVideoCapEvents_FullScreenKeyDownEventHandler eventHandler = this.h;
-                VIDEOCAPLib._DVideoCapEvents_FullScreenKeyDownEventHandler eventHandler2;
+                _DVideoCapEvents_FullScreenKeyDownEventHandler eventHandler = this.fullScreenKeyDownHandler;
+                _DVideoCapEvents_FullScreenKeyDownEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_FullScreenKeyDownEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_FullScreenKeyDownEventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_FullScreenKeyDownEventHandler>(ref this.h, value2, eventHandler2);
+                    _DVideoCapEvents_FullScreenKeyDownEventHandler value2 = (_DVideoCapEvents_FullScreenKeyDownEventHandler)System.Delegate.Remove(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_FullScreenKeyDownEventHandler>(ref this.fullScreenKeyDownHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
         }
 
-        public event VIDEOCAPLib._DVideoCapEvents_FullScreenKeyUpEventHandler FullScreenKeyUp
+        public event _DVideoCapEvents_FullScreenKeyUpEventHandler FullScreenKeyUp
         {
             add {
                 // The full-screen key-up handlers follow the identical loop.
-                VIDEOCAPLib._DVideoCapEvents_FullScreenKeyUpEventHandler eventHandler = this.i;
-                VIDEOCAPLib._DVideoCapEvents_FullScreenKeyUpEventHandler eventHandler2;
+                _DVideoCapEvents_FullScreenKeyUpEventHandler eventHandler = this.fullScreenKeyUpHandler;
+                _DVideoCapEvents_FullScreenKeyUpEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_FullScreenKeyUpEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_FullScreenKeyUpEventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_FullScreenKeyUpEventHandler>(ref this.i, value2, eventHandler2);
+                    _DVideoCapEvents_FullScreenKeyUpEventHandler value2 = (_DVideoCapEvents_FullScreenKeyUpEventHandler)System.Delegate.Combine(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_FullScreenKeyUpEventHandler>(ref this.fullScreenKeyUpHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                VIDEOCAPLib._DVideoCapEvents_FullScreenKeyUpEventHandler eventHandler = this.i;
-                VIDEOCAPLib._DVideoCapEvents_FullScreenKeyUpEventHandler eventHandler2;
+                _DVideoCapEvents_FullScreenKeyUpEventHandler eventHandler = this.fullScreenKeyUpHandler;
+                _DVideoCapEvents_FullScreenKeyUpEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_FullScreenKeyUpEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_FullScreenKeyUpEventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_FullScreenKeyUpEventHandler>(ref this.i, value2, eventHandler2);
+                    _DVideoCapEvents_FullScreenKeyUpEventHandler value2 = (_DVideoCapEvents_FullScreenKeyUpEventHandler)System.Delegate.Remove(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_FullScreenKeyUpEventHandler>(ref this.fullScreenKeyUpHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
@@ -469,133 +469,133 @@ namespace AxVIDEOCAPLib
         {
             add {
                 // Custom video format error subscriptions use the same atomic combine.
-                System.EventHandler eventHandler = this.j;
+                System.EventHandler eventHandler = this.simpleEventHandler3;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.j, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler3, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                System.EventHandler eventHandler = this.j;
+                System.EventHandler eventHandler = this.simpleEventHandler3;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.j, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler3, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
         }
 
-        public event VIDEOCAPLib._DVideoCapEvents_MotionDetectedEventHandler MotionDetected
+        public event _DVideoCapEvents_MotionDetectedEventHandler MotionDetected
         {
             add {
                 // Motion detection subscriptions are kept with the same compare-and-swap retry.
-                VIDEOCAPLib._DVideoCapEvents_MotionDetectedEventHandler eventHandler = this.k;
-                VIDEOCAPLib._DVideoCapEvents_MotionDetectedEventHandler eventHandler2;
+                _DVideoCapEvents_MotionDetectedEventHandler eventHandler = this.motionDetectedHandler;
+                _DVideoCapEvents_MotionDetectedEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_MotionDetectedEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_MotionDetectedEventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_MotionDetectedEventHandler>(ref this.k, value2, eventHandler2);
+                    _DVideoCapEvents_MotionDetectedEventHandler value2 = (_DVideoCapEvents_MotionDetectedEventHandler)System.Delegate.Combine(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_MotionDetectedEventHandler>(ref this.motionDetectedHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                VIDEOCAPLib._DVideoCapEvents_MotionDetectedEventHandler eventHandler = this.k;
-                VIDEOCAPLib._DVideoCapEvents_MotionDetectedEventHandler eventHandler2;
+                _DVideoCapEvents_MotionDetectedEventHandler eventHandler = this.motionDetectedHandler;
+                _DVideoCapEvents_MotionDetectedEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_MotionDetectedEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_MotionDetectedEventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_MotionDetectedEventHandler>(ref this.k, value2, eventHandler2);
+                    _DVideoCapEvents_MotionDetectedEventHandler value2 = (_DVideoCapEvents_MotionDetectedEventHandler)System.Delegate.Remove(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_MotionDetectedEventHandler>(ref this.motionDetectedHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
         }
 
-        public event VIDEOCAPLib._DVideoCapEvents_SampleBuffer2EventHandler SampleBuffer2
+        public event _DVideoCapEvents_SampleBuffer2EventHandler SampleBuffer2
         {
             add {
                 // The second sample-buffer event has its own field and loop, separate from
                 // SampleBuffer. Subscribing to one does not subscribe to the other.
-                VIDEOCAPLib._DVideoCapEvents_SampleBuffer2EventHandler eventHandler = this.l;
-                VIDEOCAPLib._DVideoCapEvents_SampleBuffer2EventHandler eventHandler2;
+                _DVideoCapEvents_SampleBuffer2EventHandler eventHandler = this.sampleBuffer2Handler;
+                _DVideoCapEvents_SampleBuffer2EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_SampleBuffer2EventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_SampleBuffer2EventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_SampleBuffer2EventHandler>(ref this.l, value2, eventHandler2);
+                    _DVideoCapEvents_SampleBuffer2EventHandler value2 = (_DVideoCapEvents_SampleBuffer2EventHandler)System.Delegate.Combine(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_SampleBuffer2EventHandler>(ref this.sampleBuffer2Handler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                VIDEOCAPLib._DVideoCapEvents_SampleBuffer2EventHandler eventHandler = this.l;
-                VIDEOCAPLib._DVideoCapEvents_SampleBuffer2EventHandler eventHandler2;
+                _DVideoCapEvents_SampleBuffer2EventHandler eventHandler = this.sampleBuffer2Handler;
+                _DVideoCapEvents_SampleBuffer2EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_SampleBuffer2EventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_SampleBuffer2EventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_SampleBuffer2EventHandler>(ref this.l, value2, eventHandler2);
+                    _DVideoCapEvents_SampleBuffer2EventHandler value2 = (_DVideoCapEvents_SampleBuffer2EventHandler)System.Delegate.Remove(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_SampleBuffer2EventHandler>(ref this.sampleBuffer2Handler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
         }
 
-        public event VIDEOCAPLib._DVideoCapEvents_FaceDetectedEventHandler FaceDetected
+        public event _DVideoCapEvents_FaceDetectedEventHandler FaceDetected
         {
             add {
                 // Face detection handlers are combined atomically like the others.
-                VIDEOCAPLib._DVideoCapEvents_FaceDetectedEventHandler eventHandler = this.m;
-                VIDEOCAPLib._DVideoCapEvents_FaceDetectedEventHandler eventHandler2;
+                _DVideoCapEvents_FaceDetectedEventHandler eventHandler = this.faceDetectedHandler;
+                _DVideoCapEvents_FaceDetectedEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_FaceDetectedEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_FaceDetectedEventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_FaceDetectedEventHandler>(ref this.m, value2, eventHandler2);
+                    _DVideoCapEvents_FaceDetectedEventHandler value2 = (_DVideoCapEvents_FaceDetectedEventHandler)System.Delegate.Combine(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_FaceDetectedEventHandler>(ref this.faceDetectedHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                VIDEOCAPLib._DVideoCapEvents_FaceDetectedEventHandler eventHandler = this.m;
-                VIDEOCAPLib._DVideoCapEvents_FaceDetectedEventHandler eventHandler2;
+                _DVideoCapEvents_FaceDetectedEventHandler eventHandler = this.faceDetectedHandler;
+                _DVideoCapEvents_FaceDetectedEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_FaceDetectedEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_FaceDetectedEventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_FaceDetectedEventHandler>(ref this.m, value2, eventHandler2);
+                    _DVideoCapEvents_FaceDetectedEventHandler value2 = (_DVideoCapEvents_FaceDetectedEventHandler)System.Delegate.Remove(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_FaceDetectedEventHandler>(ref this.faceDetectedHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
         }
 
-        public event VIDEOCAPLib._DVideoCapEvents_CapturingEventHandler Capturing
+        public event _DVideoCapEvents_CapturingEventHandler Capturing
         {
             add {
                 // Capturing handlers use the same retry loop.
-                VIDEOCAPLib._DVideoCapEvents_CapturingEventHandler eventHandler = this.n;
-                VIDEOCAPLib._DVideoCapEvents_CapturingEventHandler eventHandler2;
+                _DVideoCapEvents_CapturingEventHandler eventHandler = this.capturingHandler;
+                _DVideoCapEvents_CapturingEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_CapturingEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_CapturingEventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_CapturingEventHandler>(ref this.n, value2, eventHandler2);
+                    _DVideoCapEvents_CapturingEventHandler value2 = (_DVideoCapEvents_CapturingEventHandler)System.Delegate.Combine(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_CapturingEventHandler>(ref this.capturingHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                VIDEOCAPLib._DVideoCapEvents_CapturingEventHandler eventHandler = this.n;
-                VIDEOCAPLib._DVideoCapEvents_CapturingEventHandler eventHandler2;
+                _DVideoCapEvents_CapturingEventHandler eventHandler = this.capturingHandler;
+                _DVideoCapEvents_CapturingEventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    VIDEOCAPLib._DVideoCapEvents_CapturingEventHandler value2 = (VIDEOCAPLib._DVideoCapEvents_CapturingEventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<VIDEOCAPLib._DVideoCapEvents_CapturingEventHandler>(ref this.n, value2, eventHandler2);
+                    _DVideoCapEvents_CapturingEventHandler value2 = (_DVideoCapEvents_CapturingEventHandler)System.Delegate.Remove(eventHandler2, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<_DVideoCapEvents_CapturingEventHandler>(ref this.capturingHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
@@ -605,24 +605,24 @@ namespace AxVIDEOCAPLib
         {
             add {
                 // End-of-file handlers for the chroma key video are combined atomically.
-                System.EventHandler eventHandler = this.o;
+                System.EventHandler eventHandler = this.simpleEventHandler4;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.o, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler4, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                System.EventHandler eventHandler = this.o;
+                System.EventHandler eventHandler = this.simpleEventHandler4;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.o, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler4, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
@@ -632,24 +632,24 @@ namespace AxVIDEOCAPLib
         {
             add {
                 // Device change handlers follow the same lock-free pattern.
-                System.EventHandler eventHandler = this.p;
+                System.EventHandler eventHandler = this.simpleEventHandler5;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.p, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler5, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                System.EventHandler eventHandler = this.p;
+                System.EventHandler eventHandler = this.simpleEventHandler5;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.p, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler5, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
@@ -660,24 +660,24 @@ namespace AxVIDEOCAPLib
             add {
                 // End-of-stream handlers for the network camera use the same compare-and-swap
                 // loop.
-                System.EventHandler eventHandler = this.q;
+                System.EventHandler eventHandler = this.simpleEventHandler6;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.q, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler6, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                System.EventHandler eventHandler = this.q;
+                System.EventHandler eventHandler = this.simpleEventHandler6;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.q, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler6, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }

@@ -165,129 +165,129 @@ namespace AxVIDEOCAPLib
         /// </summary>
         internal void RaiseOnClickEvent(object sender, System.EventArgs e)
         {
-            if ((this.a != null))
+            if ((this.simpleEventHandler1 != null))
             {
-                this.a(sender, e);
+                this.simpleEventHandler1(sender, e);
             }
         }
 
         internal void RaiseOnMouseMoveEvent(object sender, _DVideoCapEvents_MouseMoveEvent e)
         {
-            if ((this.b != null))
+            if ((this.mouseMoveHandler != null))
             {
-                this.b(sender, e);
+                this.mouseMoveHandler(sender, e);
             }
         }
 
         internal void RaiseOnDblClick(object sender, System.EventArgs e)
         {
-            if ((this.c != null))
+            if ((this.simpleEventHandler2 != null))
             {
-                this.c(sender, e);
+                this.simpleEventHandler2(sender, e);
             }
         }
 
         internal void RaiseOnSampleBuffer(object sender, _DVideoCapEvents_SampleBufferEvent e)
         {
-            if ((this.d != null))
+            if ((this.sampleBufferHandler != null))
             {
-                this.d(sender, e);
+                this.sampleBufferHandler(sender, e);
             }
         }
 
         internal void RaiseOnMouseDownEvent(object sender, _DVideoCapEvents_MouseDownEvent e)
         {
-            if ((this.f != null))
+            if ((this.mouseDownHandler != null))
             {
-                this.f(sender, e);
+                this.mouseDownHandler(sender, e);
             }
         }
 
         internal void RaiseOnMouseUpEvent(object sender, _DVideoCapEvents_MouseUpEvent e)
         {
-            if ((this.g != null))
+            if ((this.mouseUpHandler != null))
             {
-                this.g(sender, e);
+                this.mouseUpHandler(sender, e);
             }
         }
 
         internal void RaiseOnFullScreenKeyDown(object sender, _DVideoCapEvents_FullScreenKeyDownEvent e)
         {
-            if ((this.h != null))
+            if ((this.fullScreenKeyDownHandler != null))
             {
-                this.h(sender, e);
+                this.fullScreenKeyDownHandler(sender, e);
             }
         }
 
         internal void RaiseOnFullScreenKeyUp(object sender, _DVideoCapEvents_FullScreenKeyUpEvent e)
         {
-            if ((this.i != null))
+            if ((this.fullScreenKeyUpHandler != null))
             {
-                this.i(sender, e);
+                this.fullScreenKeyUpHandler(sender, e);
             }
         }
 
         internal void RaiseOnCustomVideoFormatError(object sender, System.EventArgs e)
         {
-            if ((this.j != null))
+            if ((this.simpleEventHandler3 != null))
             {
-                this.j(sender, e);
+                this.simpleEventHandler3(sender, e);
             }
         }
 
         internal void RaiseOnMotionDetected(object sender, _DVideoCapEvents_MotionDetectedEvent e)
         {
-            if ((this.k != null))
+            if ((this.motionDetectedHandler != null))
             {
-                this.k(sender, e);
+                this.motionDetectedHandler(sender, e);
             }
         }
 
         internal void RaiseOnSampleBuffer2(object sender, _DVideoCapEvents_SampleBuffer2Event e)
         {
-            if ((this.l != null))
+            if ((this.sampleBuffer2Handler != null))
             {
-                this.l(sender, e);
+                this.sampleBuffer2Handler(sender, e);
             }
         }
 
         internal void RaiseOnFaceDetected(object sender, _DVideoCapEvents_FaceDetectedEvent e)
         {
-            if ((this.m != null))
+            if ((this.faceDetectedHandler != null))
             {
-                this.m(sender, e);
+                this.faceDetectedHandler(sender, e);
             }
         }
 
         internal void RaiseOnCapturing(object sender, _DVideoCapEvents_CapturingEvent e)
         {
-            if ((this.n != null))
+            if ((this.capturingHandler != null))
             {
-                this.n(sender, e);
+                this.capturingHandler(sender, e);
             }
         }
 
         internal void RaiseOnChromaKeyVideoFileEnded(object sender, System.EventArgs e)
         {
-            if ((this.o != null))
+            if ((this.simpleEventHandler4 != null))
             {
-                this.o(sender, e);
+                this.simpleEventHandler4(sender, e);
             }
         }
 
         internal void RaiseOnDeviceChange(object sender, System.EventArgs e)
         {
-            if ((this.p != null))
+            if ((this.simpleEventHandler5 != null))
             {
-                this.p(sender, e);
+                this.simpleEventHandler5(sender, e);
             }
         }
 
         internal void RaiseOnIPCamEndOfStream(object sender, System.EventArgs e)
         {
-            if ((this.q != null))
+            if ((this.simpleEventHandler6 != null))
             {
-                this.q(sender, e);
+                this.simpleEventHandler6(sender, e);
             }
         }
     }
