@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using AxVIDEOCAPLib;
 using VIDEOCAPLib;
 using Xunit;
@@ -28,13 +29,15 @@ namespace AxInterop.VIDEOCAPLib.Tests
         /// <summary>Sets each property through AxVideoCap, then checks the control holds it and AxVideoCap reads it back.</summary>
         protected void AssertSettingsReachControl(params (string Name, object Value)[] settings)
         {
+            // The wrapper names the control's Focus property CtlFocus.
+            PropertyInfo Wrapper(string name) => typeof(AxVideoCap).GetProperty(name == "Focus" ? "CtlFocus" : name);
             foreach (var (name, value) in settings)
             {
-                typeof(AxVideoCap).GetProperty(name == "Focus" ? "CtlFocus" : name).SetValue(cap, value);
+                Wrapper(name).SetValue(cap, value);
                 Assert.Equal(value, typeof(VideoCapClass).GetProperty(name).GetValue(control));
             }
             foreach (var (name, value) in settings)
-                Assert.Equal(value, typeof(AxVideoCap).GetProperty(name == "Focus" ? "CtlFocus" : name).GetValue(cap));
+                Assert.Equal(value, Wrapper(name).GetValue(cap));
         }
 
         protected void AssertCalls(params string[] expected)
