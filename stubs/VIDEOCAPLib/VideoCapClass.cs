@@ -2,9 +2,10 @@
 // Properties keep the value last set; the Get...Count/Get...Name pairs read the public name lists
 // that whoever makes it fills; every method call is added to Calls as "Name(arg, ...)". Start runs
 // only when Device indexes a listed video device; while it runs, snapshots are blank frames of
-// FrameWidth x FrameHeight. What needs hardware this machine lacks answers as such a machine
-// would: no tuner (ScanTVChannels false), no GPU (Mp4DetectGPU 0), no property pages (false), no
-// IP camera (StartIPCamera... 0). Pictures are COM objects, so the ...Picture calls give none.
+// FrameWidth x FrameHeight, and one that cannot be written returns false. What needs hardware
+// this machine lacks answers as such a machine would: no tuner (ScanTVChannels false), no GPU
+// (Mp4DetectGPU 0), no property pages (false), no IP camera (StartIPCamera... 0). Pictures are COM
+// objects, so the ...Picture calls give none.
 // No licence logic: LicenseKey is stored like any other setting.
 using System.Collections.Generic;
 using System.Drawing;
@@ -295,7 +296,8 @@ namespace VIDEOCAPLib
         {
             Log("SnapShot", strFileName);
             if (!Running) return false;
-            using (var frame = BlankFrame()) frame.Save(strFileName, ImageFormat.Bmp);
+            try { using (var frame = BlankFrame()) frame.Save(strFileName, ImageFormat.Bmp); }
+            catch (System.Exception) { return false; }
             return true;
         }
         public bool ScanTVChannels() { Log("ScanTVChannels"); return false; }
@@ -307,7 +309,8 @@ namespace VIDEOCAPLib
             var jpeg = ImageCodecInfo.GetImageEncoders().First(codec => codec.FormatID == ImageFormat.Jpeg.Guid);
             var quality = new EncoderParameters(1);
             quality.Param[0] = new EncoderParameter(Encoder.Quality, (long)iJPEGQuality);
-            using (var frame = BlankFrame()) frame.Save(strFileName, jpeg, quality);
+            try { using (var frame = BlankFrame()) frame.Save(strFileName, jpeg, quality); }
+            catch (System.Exception) { return false; }
             return true;
         }
         public void Pause() { Log("Pause"); }

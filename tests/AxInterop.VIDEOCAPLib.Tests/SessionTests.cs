@@ -119,12 +119,17 @@ namespace AxInterop.VIDEOCAPLib.Tests
         }
 
         [Fact]
-        public void NoSnapshotIsWrittenBeforeTheSessionStarts()
+        public void ASnapshotThatIsNotWrittenReturnsFalse()
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bmp");
+            string unwritable = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "snap");
 
             Assert.False(cap.SnapShot(file));
             Assert.False(File.Exists(file));
+            control.VideoDeviceNames.Add("USB Camera");
+            cap.Start();
+            Assert.False(cap.SnapShot(unwritable + ".bmp"));
+            Assert.False(cap.SnapShotJPEG(unwritable + ".jpg", 75));
         }
     }
 }
