@@ -53,6 +53,14 @@ namespace VIDEOCAPLib
 
         private Bitmap BlankFrame() { return new Bitmap(FrameWidth, FrameHeight, PixelFormat.Format24bppRgb); }
 
+        private bool SaveFrame(System.Action<Bitmap> save)
+        {
+            if (!Running) return false;
+            try { using (var frame = BlankFrame()) save(frame); }
+            catch (System.Exception) { return false; }
+            return true;
+        }
+
         private int NewImageHandle()
         {
             ImageHandles.Add(++lastImageHandle);
@@ -295,23 +303,17 @@ namespace VIDEOCAPLib
         public bool SnapShot(string strFileName)
         {
             Log("SnapShot", strFileName);
-            if (!Running) return false;
-            try { using (var frame = BlankFrame()) frame.Save(strFileName, ImageFormat.Bmp); }
-            catch (System.Exception) { return false; }
-            return true;
+            return SaveFrame(frame => frame.Save(strFileName, ImageFormat.Bmp));
         }
         public bool ScanTVChannels() { Log("ScanTVChannels"); return false; }
         public void DrawTime(short iX, short iY, short iDateFormat) { Log("DrawTime", iX, iY, iDateFormat); }
         public bool SnapShotJPEG(string strFileName, short iJPEGQuality)
         {
             Log("SnapShotJPEG", strFileName, iJPEGQuality);
-            if (!Running) return false;
             var jpeg = ImageCodecInfo.GetImageEncoders().First(codec => codec.FormatID == ImageFormat.Jpeg.Guid);
             var quality = new EncoderParameters(1);
             quality.Param[0] = new EncoderParameter(Encoder.Quality, (long)iJPEGQuality);
-            try { using (var frame = BlankFrame()) frame.Save(strFileName, jpeg, quality); }
-            catch (System.Exception) { return false; }
-            return true;
+            return SaveFrame(frame => frame.Save(strFileName, jpeg, quality));
         }
         public void Pause() { Log("Pause"); }
         public void Resume() { Log("Resume"); }
