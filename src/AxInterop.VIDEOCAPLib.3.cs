@@ -236,7 +236,7 @@ namespace AxVIDEOCAPLib
             add {
                 // The field is read once, a new combined delegate is built, and CompareExchange
                 // installs it only if the field still holds what was read.
-                System.EventHandler eventHandler = this.simpleEventHandler1;
+                System.EventHandler eventHandler = this.clickHandler;
                 System.EventHandler eventHandler2;
                 do
                 {
@@ -247,14 +247,14 @@ namespace AxVIDEOCAPLib
                     // CompareExchange returns the value that was actually in the field. When
                     // another thread changed it first, that value differs from eventHandler2 and
                     // the loop goes round again.
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler1, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.clickHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
                 // Removal follows the same retry loop, so a concurrent add is not overwritten by a
                 // stale removal.
-                System.EventHandler eventHandler = this.simpleEventHandler1;
+                System.EventHandler eventHandler = this.clickHandler;
                 System.EventHandler eventHandler2;
                 do
                 {
@@ -263,7 +263,7 @@ namespace AxVIDEOCAPLib
                     // twice must be removed twice, and removing one that was never added leaves
                     // the list as it was.
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler1, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.clickHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
@@ -304,24 +304,24 @@ namespace AxVIDEOCAPLib
             add {
                 // The same lock-free subscription is used for double clicks. Adding a null handler
                 // leaves the list unchanged, because Combine with null returns the other operand.
-                System.EventHandler eventHandler = this.simpleEventHandler2;
+                System.EventHandler eventHandler = this.dblClickHandler;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler2, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.dblClickHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                System.EventHandler eventHandler = this.simpleEventHandler2;
+                System.EventHandler eventHandler = this.dblClickHandler;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler2, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.dblClickHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
@@ -469,24 +469,24 @@ namespace AxVIDEOCAPLib
         {
             add {
                 // Custom video format error subscriptions use the same atomic combine.
-                System.EventHandler eventHandler = this.simpleEventHandler3;
+                System.EventHandler eventHandler = this.customVideoFormatErrorHandler;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler3, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.customVideoFormatErrorHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                System.EventHandler eventHandler = this.simpleEventHandler3;
+                System.EventHandler eventHandler = this.customVideoFormatErrorHandler;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler3, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.customVideoFormatErrorHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
@@ -605,24 +605,24 @@ namespace AxVIDEOCAPLib
         {
             add {
                 // End-of-file handlers for the chroma key video are combined atomically.
-                System.EventHandler eventHandler = this.simpleEventHandler4;
+                System.EventHandler eventHandler = this.chromaKeyVideoFileEndedHandler;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler4, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.chromaKeyVideoFileEndedHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                System.EventHandler eventHandler = this.simpleEventHandler4;
+                System.EventHandler eventHandler = this.chromaKeyVideoFileEndedHandler;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler4, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.chromaKeyVideoFileEndedHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
@@ -632,24 +632,24 @@ namespace AxVIDEOCAPLib
         {
             add {
                 // Device change handlers follow the same lock-free pattern.
-                System.EventHandler eventHandler = this.simpleEventHandler5;
+                System.EventHandler eventHandler = this.deviceChangeHandler;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler5, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.deviceChangeHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                System.EventHandler eventHandler = this.simpleEventHandler5;
+                System.EventHandler eventHandler = this.deviceChangeHandler;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler5, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.deviceChangeHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
@@ -660,24 +660,24 @@ namespace AxVIDEOCAPLib
             add {
                 // End-of-stream handlers for the network camera use the same compare-and-swap
                 // loop.
-                System.EventHandler eventHandler = this.simpleEventHandler6;
+                System.EventHandler eventHandler = this.ipCamEndOfStreamHandler;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler6, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.ipCamEndOfStreamHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }
             remove {
-                System.EventHandler eventHandler = this.simpleEventHandler6;
+                System.EventHandler eventHandler = this.ipCamEndOfStreamHandler;
                 System.EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     System.EventHandler value2 = (System.EventHandler)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.simpleEventHandler6, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.ipCamEndOfStreamHandler, value2, eventHandler2);
                 }
                 while (eventHandler != eventHandler2);
             }

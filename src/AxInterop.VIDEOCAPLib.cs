@@ -30,27 +30,27 @@ namespace AxVIDEOCAPLib {
         /// </summary>
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
         /// <summary>
-        /// The numbered fields hold plain System.EventHandler delegates. The typed fields around
+        /// Argument-less events keep plain System.EventHandler delegates. The typed fields around
         /// them use the control's own delegate types for mouse, full-screen key, sample buffer,
         /// motion, face and capture events. Keep the typed fields in their own types, because they
         /// cannot be stored as EventHandler without losing their arguments.
         /// </summary>
-        private System.EventHandler simpleEventHandler1;
+        private System.EventHandler clickHandler;
         private _DVideoCapEvents_MouseMoveEventHandler mouseMoveHandler;
-        private System.EventHandler simpleEventHandler2;
+        private System.EventHandler dblClickHandler;
         private _DVideoCapEvents_SampleBufferEventHandler sampleBufferHandler;
         private _DVideoCapEvents_MouseDownEventHandler mouseDownHandler;
         private _DVideoCapEvents_MouseUpEventHandler mouseUpHandler;
         private _DVideoCapEvents_FullScreenKeyDownEventHandler fullScreenKeyDownHandler;
         private _DVideoCapEvents_FullScreenKeyUpEventHandler fullScreenKeyUpHandler;
-        private System.EventHandler simpleEventHandler3;
+        private System.EventHandler customVideoFormatErrorHandler;
         private _DVideoCapEvents_MotionDetectedEventHandler motionDetectedHandler;
         private _DVideoCapEvents_SampleBuffer2EventHandler sampleBuffer2Handler;
         private _DVideoCapEvents_FaceDetectedEventHandler faceDetectedHandler;
         private _DVideoCapEvents_CapturingEventHandler capturingHandler;
-        private System.EventHandler simpleEventHandler4;
-        private System.EventHandler simpleEventHandler5;
-        private System.EventHandler simpleEventHandler6;
+        private System.EventHandler chromaKeyVideoFileEndedHandler;
+        private System.EventHandler deviceChangeHandler;
+        private System.EventHandler ipCamEndOfStreamHandler;
 
         /// <summary>
         /// The GUID passed to the base constructor must stay identical to the ClsidAttribute on the

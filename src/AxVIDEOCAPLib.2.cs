@@ -165,9 +165,9 @@ namespace AxVIDEOCAPLib
         /// </summary>
         internal void RaiseOnClickEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleEventHandler1 != null))
+            if ((this.clickHandler != null))
             {
-                this.simpleEventHandler1(sender, e);
+                this.clickHandler(sender, e);
             }
         }
 
@@ -181,9 +181,9 @@ namespace AxVIDEOCAPLib
 
         internal void RaiseOnDblClick(object sender, System.EventArgs e)
         {
-            if ((this.simpleEventHandler2 != null))
+            if ((this.dblClickHandler != null))
             {
-                this.simpleEventHandler2(sender, e);
+                this.dblClickHandler(sender, e);
             }
         }
 
@@ -229,9 +229,9 @@ namespace AxVIDEOCAPLib
 
         internal void RaiseOnCustomVideoFormatError(object sender, System.EventArgs e)
         {
-            if ((this.simpleEventHandler3 != null))
+            if ((this.customVideoFormatErrorHandler != null))
             {
-                this.simpleEventHandler3(sender, e);
+                this.customVideoFormatErrorHandler(sender, e);
             }
         }
 
@@ -269,25 +269,25 @@ namespace AxVIDEOCAPLib
 
         internal void RaiseOnChromaKeyVideoFileEnded(object sender, System.EventArgs e)
         {
-            if ((this.simpleEventHandler4 != null))
+            if ((this.chromaKeyVideoFileEndedHandler != null))
             {
-                this.simpleEventHandler4(sender, e);
+                this.chromaKeyVideoFileEndedHandler(sender, e);
             }
         }
 
         internal void RaiseOnDeviceChange(object sender, System.EventArgs e)
         {
-            if ((this.simpleEventHandler5 != null))
+            if ((this.deviceChangeHandler != null))
             {
-                this.simpleEventHandler5(sender, e);
+                this.deviceChangeHandler(sender, e);
             }
         }
 
         internal void RaiseOnIPCamEndOfStream(object sender, System.EventArgs e)
         {
-            if ((this.simpleEventHandler6 != null))
+            if ((this.ipCamEndOfStreamHandler != null))
             {
-                this.simpleEventHandler6(sender, e);
+                this.ipCamEndOfStreamHandler(sender, e);
             }
         }
     }
