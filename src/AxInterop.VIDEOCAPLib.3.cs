@@ -698,8 +698,7 @@ namespace AxVIDEOCAPLib
 
             // The Int16 result is returned unchanged. This wrapper gives no meaning to particular
             // values, so callers must read them against the control's own conventions.
-            System.Int16  retVal = ocx.StartIPCameraToRTMP(strURL, strUserID, strPassword);
-            return retVal;
+            return ocx.StartIPCameraToRTMP(strURL, strUserID, strPassword);
         }
 
         /// <summary>
@@ -759,8 +758,7 @@ namespace AxVIDEOCAPLib
 
             // The Int16 result is handed back unchanged. This wrapper does not turn a failure code
             // into an exception.
-            System.Int16  retVal = ocx.SetHashBrushValue(iIndex, iHatchStyle, clrForeColor, clrBackColor);
-            return retVal;
+            return ocx.SetHashBrushValue(iIndex, iHatchStyle, clrForeColor, clrBackColor);
         }
 
         public virtual void SetTextureBrushImage(System.Int16 iIndex, System.String strImage)
@@ -804,8 +802,7 @@ namespace AxVIDEOCAPLib
 
             // The Boolean result is passed back as it comes. This wrapper raises no error when the
             // dialog is not shown.
-            System.Boolean  retVal = ocx.ShowAudioCapturePropertyPage(hOwnerHandle);
-            return retVal;
+            return ocx.ShowAudioCapturePropertyPage(hOwnerHandle);
         }
 
         public virtual System.Boolean ShowCrossbarPropertyPage(System.Int32 hOwnerHandle)
@@ -813,8 +810,7 @@ namespace AxVIDEOCAPLib
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ShowCrossbarPropertyPage", AxHost.ActiveXInvokeKind.MethodInvoke);
 
-            System.Boolean  retVal = ocx.ShowCrossbarPropertyPage(hOwnerHandle);
-            return retVal;
+            return ocx.ShowCrossbarPropertyPage(hOwnerHandle);
         }
 
         public virtual System.Boolean ShowVideoCapturePropertyPage(System.Int32 hOwnerHandle)
@@ -822,8 +818,7 @@ namespace AxVIDEOCAPLib
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ShowVideoCapturePropertyPage", AxHost.ActiveXInvokeKind.MethodInvoke);
 
-            System.Boolean  retVal = ocx.ShowVideoCapturePropertyPage(hOwnerHandle);
-            return retVal;
+            return ocx.ShowVideoCapturePropertyPage(hOwnerHandle);
         }
 
         public virtual System.Boolean ShowVideoFormatPropertyPage(System.Int32 hOwnerHandle)
@@ -831,8 +826,7 @@ namespace AxVIDEOCAPLib
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ShowVideoFormatPropertyPage", AxHost.ActiveXInvokeKind.MethodInvoke);
 
-            System.Boolean  retVal = ocx.ShowVideoFormatPropertyPage(hOwnerHandle);
-            return retVal;
+            return ocx.ShowVideoFormatPropertyPage(hOwnerHandle);
         }
 
         /// <summary>
@@ -853,8 +847,7 @@ namespace AxVIDEOCAPLib
 
             // Credentials pass straight to the control as plain strings. They are neither stored
             // nor changed in this wrapper.
-            System.Int16  retVal = ocx.StartIPCamera(strURL, strUserID, strPassword);
-            return retVal;
+            return ocx.StartIPCamera(strURL, strUserID, strPassword);
         }
 
         #endregion 

@@ -12,10 +12,9 @@ namespace AxVIDEOCAPLib {
             // The managed Image has to be turned into an OLE picture before it can cross into the
             // component. The converter result is cast to StdPicture because that is the type the
             // component's signature takes.
-            stdole.StdPicture pic_cast = ((stdole.StdPicture)(System.Windows.Forms.AxHost.GetIPictureFromPicture(pic)));
             // The converted picture is passed on and not kept here; what the component releases is
             // decided on its side.
-            this.ocx.ReleasePictureBox(pic_cast);
+            this.ocx.ReleasePictureBox((stdole.StdPicture)System.Windows.Forms.AxHost.GetIPictureFromPicture(pic));
         }
         
         /// <summary>
@@ -29,8 +28,7 @@ namespace AxVIDEOCAPLib {
             }
             // The ref arguments are forwarded unchanged, so any value the component writes lands
             // in the caller's variables.
-            object retVal = this.ocx.GetSampleBufferRGB(ref iwidth, ref iheight);
-            return retVal;
+            return this.ocx.GetSampleBufferRGB(ref iwidth, ref iheight);
         }
         
         public virtual void ShowDualScreen(bool bShow) {
@@ -55,8 +53,7 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PIPAddImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.PIPAddImage(strImageFile, iStretchMode, iAlphaValue);
-            return retVal;
+            return this.ocx.PIPAddImage(strImageFile, iStretchMode, iAlphaValue);
         }
         
         /// <summary>
@@ -79,8 +76,7 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PIPAddVideoDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.PIPAddVideoDevice(iVideoDeviceIndex, iVideoFormatIndex, iStretchMode, iAlphaValue);
-            return retVal;
+            return this.ocx.PIPAddVideoDevice(iVideoDeviceIndex, iVideoFormatIndex, iStretchMode, iAlphaValue);
         }
         
         /// <summary>
@@ -91,8 +87,7 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PIPInitDisplayArea", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.PIPInitDisplayArea(iwidth, iheight);
-            return retVal;
+            return this.ocx.PIPInitDisplayArea(iwidth, iheight);
         }
         
         public virtual void PIPStop() {
@@ -117,8 +112,7 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PIPStart", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.PIPStart();
-            return retVal;
+            return this.ocx.PIPStart();
         }
         
         /// <summary>
@@ -131,8 +125,7 @@ namespace AxVIDEOCAPLib {
             }
             // The arguments pass straight through, and the return is the component's own success
             // flag.
-            bool retVal = this.ocx.PIPChangePos(iStartTime, iOffsetX, iOffsetY, iwidth, iheight);
-            return retVal;
+            return this.ocx.PIPChangePos(iStartTime, iOffsetX, iOffsetY, iwidth, iheight);
         }
         
         public virtual void EffectPainterClear() {
@@ -160,16 +153,14 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChangeHue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ChangeHue(iR, iG, iB);
-            return retVal;
+            return this.ocx.ChangeHue(iR, iG, iB);
         }
         
         public virtual bool ChangeLigthness(short iR, short iG, short iB) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChangeLigthness", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ChangeLigthness(iR, iG, iB);
-            return retVal;
+            return this.ocx.ChangeLigthness(iR, iG, iB);
         }
         
         /// <summary>
@@ -180,8 +171,7 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeviceCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetDeviceCount();
-            return retVal;
+            return this.ocx.GetDeviceCount();
         }
         
         /// <summary>
@@ -192,8 +182,7 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeviceName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetDeviceName(iIndex);
-            return retVal;
+            return this.ocx.GetDeviceName(iIndex);
         }
         
         /// <summary>
@@ -204,16 +193,14 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioDeviceCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetAudioDeviceCount();
-            return retVal;
+            return this.ocx.GetAudioDeviceCount();
         }
         
         public virtual string GetAudioDeviceName(short iIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioDeviceName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetAudioDeviceName(iIndex);
-            return retVal;
+            return this.ocx.GetAudioDeviceName(iIndex);
         }
         
         /// <summary>
@@ -224,16 +211,14 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoFormatCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetVideoFormatCount();
-            return retVal;
+            return this.ocx.GetVideoFormatCount();
         }
         
         public virtual string GetVideoFormatName(short iIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoFormatName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetVideoFormatName(iIndex);
-            return retVal;
+            return this.ocx.GetVideoFormatName(iIndex);
         }
         
         /// <summary>
@@ -243,16 +228,14 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoCompressorCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetVideoCompressorCount();
-            return retVal;
+            return this.ocx.GetVideoCompressorCount();
         }
         
         public virtual string GetVideoCompressorName(short iIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoCompressorName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetVideoCompressorName(iIndex);
-            return retVal;
+            return this.ocx.GetVideoCompressorName(iIndex);
         }
         
         /// <summary>
@@ -262,16 +245,14 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioCompressorCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetAudioCompressorCount();
-            return retVal;
+            return this.ocx.GetAudioCompressorCount();
         }
         
         public virtual string GetAudioCompressorName(short iIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioCompressorName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetAudioCompressorName(iIndex);
-            return retVal;
+            return this.ocx.GetAudioCompressorName(iIndex);
         }
         
         /// <summary>
@@ -281,16 +262,14 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoInputCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetVideoInputCount();
-            return retVal;
+            return this.ocx.GetVideoInputCount();
         }
         
         public virtual string GetVideoInputName(short iIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoInputName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetVideoInputName(iIndex);
-            return retVal;
+            return this.ocx.GetVideoInputName(iIndex);
         }
         
         /// <summary>
@@ -302,16 +281,14 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioInputPinCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetAudioInputPinCount();
-            return retVal;
+            return this.ocx.GetAudioInputPinCount();
         }
         
         public virtual string GetAudioInputPinName(short iIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAudioInputPinName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetAudioInputPinName(iIndex);
-            return retVal;
+            return this.ocx.GetAudioInputPinName(iIndex);
         }
         
         /// <summary>
@@ -321,16 +298,14 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWMVProfileCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetWMVProfileCount();
-            return retVal;
+            return this.ocx.GetWMVProfileCount();
         }
         
         public virtual string GetWMVProfileName(short iIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWMVProfileName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetWMVProfileName(iIndex);
-            return retVal;
+            return this.ocx.GetWMVProfileName(iIndex);
         }
         
         /// <summary>
@@ -362,10 +337,9 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SampleBuffer2Picture", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            stdole.StdPicture retVal = this.ocx.SampleBuffer2Picture();
             // The conversion result is cast to Image because the converter's declared return type
             // is broader.
-            return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(retVal)));
+            return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(this.ocx.SampleBuffer2Picture())));
         }
         
         /// <summary>
@@ -376,8 +350,7 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SampleBuffer2HBITMAP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SampleBuffer2HBITMAP();
-            return retVal;
+            return this.ocx.SampleBuffer2HBITMAP();
         }
         
         /// <summary>
@@ -606,8 +579,7 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Mp4DetectGPU", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Mp4DetectGPU();
-            return retVal;
+            return this.ocx.Mp4DetectGPU();
         }
         
         public virtual void RefreshAudioDevice(short iAudioDeviceIndex) {
@@ -631,16 +603,14 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPlaybackDeviceCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetPlaybackDeviceCount();
-            return retVal;
+            return this.ocx.GetPlaybackDeviceCount();
         }
         
         public virtual string GetPlaybackDeviceName(short iIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPlaybackDeviceName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetPlaybackDeviceName(iIndex);
-            return retVal;
+            return this.ocx.GetPlaybackDeviceName(iIndex);
         }
         
         /// <summary>
@@ -651,8 +621,7 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SnapShot2ByteArray", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = this.ocx.SnapShot2ByteArray();
-            return retVal;
+            return this.ocx.SnapShot2ByteArray();
         }
         
         /// <summary>
@@ -675,8 +644,7 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Start", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Start();
-            return retVal;
+            return this.ocx.Start();
         }
         
         public virtual void Stop() {
@@ -694,16 +662,14 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SnapShot", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SnapShot(strFileName);
-            return retVal;
+            return this.ocx.SnapShot(strFileName);
         }
         
         public virtual bool ScanTVChannels() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScanTVChannels", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ScanTVChannels();
-            return retVal;
+            return this.ocx.ScanTVChannels();
         }
         
         public virtual void DrawTime(short iX, short iY, short iDateFormat) {
@@ -720,8 +686,7 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SnapShotJPEG", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SnapShotJPEG(strFileName, iJPEGQuality);
-            return retVal;
+            return this.ocx.SnapShotJPEG(strFileName, iJPEGQuality);
         }
         
         public virtual void Pause() {
@@ -746,8 +711,7 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SnapShot2HBITMAP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SnapShot2HBITMAP();
-            return retVal;
+            return this.ocx.SnapShot2HBITMAP();
         }
         
         /// <summary>
@@ -757,8 +721,7 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SnapShot2Picture", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            stdole.StdPicture retVal = this.ocx.SnapShot2Picture();
-            return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(retVal)));
+            return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(this.ocx.SnapShot2Picture())));
         }
         
         /// <summary>
@@ -786,8 +749,7 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RefreshAudioInputPin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.RefreshAudioInputPin(iAudioDeviceIndex);
-            return retVal;
+            return this.ocx.RefreshAudioInputPin(iAudioDeviceIndex);
         }
         
         public virtual void RefreshVideoDevice(short iVideoDeviceIndex) {
