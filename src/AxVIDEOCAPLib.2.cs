@@ -473,20 +473,17 @@ namespace AxVIDEOCAPLib
 
         public virtual void Click()
         {
-            System.EventArgs e =  new System.EventArgs();
-            parent.RaiseOnClickEvent(parent, e);
+            parent.RaiseOnClickEvent(parent, new System.EventArgs());
         }
 
         public virtual void MouseMove(short button, short shift, int x, int y)
         {
-            _DVideoCapEvents_MouseMoveEvent e =  new _DVideoCapEvents_MouseMoveEvent(button, shift, x, y);
-            parent.RaiseOnMouseMoveEvent(parent, e);
+            parent.RaiseOnMouseMoveEvent(parent, new _DVideoCapEvents_MouseMoveEvent(button, shift, x, y));
         }
 
         public virtual void DblClick()
         {
-            System.EventArgs e =  new System.EventArgs();
-            parent.RaiseOnDblClick(parent, e);
+            parent.RaiseOnDblClick(parent, new System.EventArgs());
         }
 
         /// <summary>
@@ -504,74 +501,62 @@ namespace AxVIDEOCAPLib
 
         public virtual void MouseDown(short button, short shift, int x, int y)
         {
-            _DVideoCapEvents_MouseDownEvent e =  new _DVideoCapEvents_MouseDownEvent(button, shift, x, y);
-            parent.RaiseOnMouseDownEvent(parent, e);
+            parent.RaiseOnMouseDownEvent(parent, new _DVideoCapEvents_MouseDownEvent(button, shift, x, y));
         }
 
         public virtual void MouseUp(short button, short shift, int x, int y)
         {
-            _DVideoCapEvents_MouseUpEvent e =  new _DVideoCapEvents_MouseUpEvent(button, shift, x, y);
-            parent.RaiseOnMouseUpEvent(parent, e);
+            parent.RaiseOnMouseUpEvent(parent, new _DVideoCapEvents_MouseUpEvent(button, shift, x, y));
         }
 
         public virtual void FullScreenKeyDown(short iChar, short iFlags)
         {
-            _DVideoCapEvents_FullScreenKeyDownEvent e =  new _DVideoCapEvents_FullScreenKeyDownEvent(iChar, iFlags);
-            parent.RaiseOnFullScreenKeyDown(parent, e);
+            parent.RaiseOnFullScreenKeyDown(parent, new _DVideoCapEvents_FullScreenKeyDownEvent(iChar, iFlags));
         }
 
         public virtual void FullScreenKeyUp(short iChar, short iFlags)
         {
-            _DVideoCapEvents_FullScreenKeyUpEvent e =  new _DVideoCapEvents_FullScreenKeyUpEvent(iChar, iFlags);
-            parent.RaiseOnFullScreenKeyUp(parent, e);
+            parent.RaiseOnFullScreenKeyUp(parent, new _DVideoCapEvents_FullScreenKeyUpEvent(iChar, iFlags));
         }
 
         public virtual void CustomVideoFormatError()
         {
-            System.EventArgs e =  new System.EventArgs();
-            parent.RaiseOnCustomVideoFormatError(parent, e);
+            parent.RaiseOnCustomVideoFormatError(parent, new System.EventArgs());
         }
 
         public virtual void MotionDetected(short iLeft, short iTop, short iwidth, short iheight, short iSensitivity)
         {
-            _DVideoCapEvents_MotionDetectedEvent e =  new _DVideoCapEvents_MotionDetectedEvent(iLeft, iTop, iwidth, iheight, iSensitivity);
-            parent.RaiseOnMotionDetected(parent, e);
+            parent.RaiseOnMotionDetected(parent, new _DVideoCapEvents_MotionDetectedEvent(iLeft, iTop, iwidth, iheight, iSensitivity));
         }
 
         public virtual void SampleBuffer2(short iwidth, short iheight, double iSampleTime, int iBufferLen)
         {
-            _DVideoCapEvents_SampleBuffer2Event e =  new _DVideoCapEvents_SampleBuffer2Event(iwidth, iheight, iSampleTime, iBufferLen);
-            parent.RaiseOnSampleBuffer2(parent, e);
+            parent.RaiseOnSampleBuffer2(parent, new _DVideoCapEvents_SampleBuffer2Event(iwidth, iheight, iSampleTime, iBufferLen));
         }
 
         public virtual void FaceDetected(short vmin, short smin)
         {
-            _DVideoCapEvents_FaceDetectedEvent e =  new _DVideoCapEvents_FaceDetectedEvent(vmin, smin);
-            parent.RaiseOnFaceDetected(parent, e);
+            parent.RaiseOnFaceDetected(parent, new _DVideoCapEvents_FaceDetectedEvent(vmin, smin));
         }
 
         public virtual void Capturing(int lFrame, int lDropFrame, int iSecond, int iOnedecimalplace)
         {
-            _DVideoCapEvents_CapturingEvent e =  new _DVideoCapEvents_CapturingEvent(lFrame, lDropFrame, iSecond, iOnedecimalplace);
-            parent.RaiseOnCapturing(parent, e);
+            parent.RaiseOnCapturing(parent, new _DVideoCapEvents_CapturingEvent(lFrame, lDropFrame, iSecond, iOnedecimalplace));
         }
 
         public virtual void ChromaKeyVideoFileEnded()
         {
-            System.EventArgs e =  new System.EventArgs();
-            parent.RaiseOnChromaKeyVideoFileEnded(parent, e);
+            parent.RaiseOnChromaKeyVideoFileEnded(parent, new System.EventArgs());
         }
 
         public virtual void DeviceChange()
         {
-            System.EventArgs e =  new System.EventArgs();
-            parent.RaiseOnDeviceChange(parent, e);
+            parent.RaiseOnDeviceChange(parent, new System.EventArgs());
         }
 
         public virtual void IPCamEndOfStream()
         {
-            System.EventArgs e =  new System.EventArgs();
-            parent.RaiseOnIPCamEndOfStream(parent, e);
+            parent.RaiseOnIPCamEndOfStream(parent, new System.EventArgs());
         }
     }
     
