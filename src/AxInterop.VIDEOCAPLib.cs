@@ -853,9 +853,8 @@ namespace AxVIDEOCAPLib {
                     // The control stores this value as an OLE_COLOR, an unsigned 32-bit value in
                     // 0x00BBGGRR order, and GetColorFromOleColor converts it to a Color. For
                     // example, 0x000000FF becomes pure red (R 255, G 0, B 0), and 0x00FF0000
-                    // becomes pure blue. The cast is redundant, since the helper already returns a
-                    // Color.
-                    return ((System.Drawing.Color)(System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.BackgroundColor)));
+                    // becomes pure blue.
+                    return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.BackgroundColor);
             }
             set {
                     if ((this.ocx == null)) {

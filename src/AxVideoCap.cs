@@ -337,9 +337,7 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SampleBuffer2Picture", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The conversion result is cast to Image because the converter's declared return type
-            // is broader.
-            return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(this.ocx.SampleBuffer2Picture())));
+            return System.Windows.Forms.AxHost.GetPictureFromIPicture(this.ocx.SampleBuffer2Picture());
         }
         
         /// <summary>
@@ -721,7 +719,7 @@ namespace AxVIDEOCAPLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SnapShot2Picture", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(this.ocx.SnapShot2Picture())));
+            return System.Windows.Forms.AxHost.GetPictureFromIPicture(this.ocx.SnapShot2Picture());
         }
         
         /// <summary>
