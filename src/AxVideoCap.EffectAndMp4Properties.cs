@@ -1,9 +1,7 @@
 namespace AxVIDEOCAPLib
 {
 
-    using System;
     using System.ComponentModel;
-    using System.Drawing;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
 

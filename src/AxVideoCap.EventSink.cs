@@ -1,6 +1,5 @@
 namespace AxVIDEOCAPLib
 {
-    using System;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
     
@@ -122,7 +121,7 @@ namespace AxVIDEOCAPLib
                 // Raise methods.
                 cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(VIDEOCAPLib._DVideoCapEvents));
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }
@@ -137,7 +136,7 @@ namespace AxVIDEOCAPLib
             {
                 cookie.Disconnect();
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }
@@ -154,7 +153,7 @@ namespace AxVIDEOCAPLib
                 // created or already released".
                 this.ocx = ((VIDEOCAPLib._DVideoCap)(this.GetOcx()));
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }

@@ -1,8 +1,6 @@
-using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using System.Windows.Forms;
-using VIDEOCAPLib;
 
 namespace AxVIDEOCAPLib
 {

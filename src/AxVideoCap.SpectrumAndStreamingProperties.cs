@@ -1,13 +1,8 @@
 namespace AxVIDEOCAPLib
 {
-    using System;
-    using System.Drawing.Design;
     using System.Runtime.InteropServices;
     using System.ComponentModel;
-    using System.Drawing;
     using System.Windows.Forms;
-    using System.Windows.Forms.Design;
-    using System.ComponentModel.Design;
     
     /// <summary>
     ///Represents an ActiveX control container for the VIDEOCAPLib._DVideoCap control.
