@@ -287,10 +287,8 @@ namespace VIDEOCAPLib
         public object SnapShot2ByteArray()
         {
             Log("SnapShot2ByteArray");
-            if (!Running) return null;
             var stream = new MemoryStream();
-            using (var frame = BlankFrame()) frame.Save(stream, ImageFormat.Bmp);
-            return stream.ToArray();
+            return SaveFrame(frame => frame.Save(stream, ImageFormat.Bmp)) ? stream.ToArray() : null;
         }
         public void DrawImageEx(short iIndex, short iX, short iY, short iwidth, short iheight, string strImagePath, uint clrTranColor, short iAlphaValue) { Log("DrawImageEx", iIndex, iX, iY, iwidth, iheight, strImagePath, clrTranColor, iAlphaValue); }
         public short Start()
